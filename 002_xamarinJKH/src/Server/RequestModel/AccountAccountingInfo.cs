@@ -1,0 +1,8 @@
+namespace xamarinJKH.Server.RequestModel
+{
+    public class AccountAccountingInfo
+    {
+        public bool IsHeader { get; set; }
+        public bool IsClosed { get; set; }
+    }
+}

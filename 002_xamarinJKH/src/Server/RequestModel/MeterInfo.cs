@@ -1,0 +1,6 @@
+namespace xamarinJKH.Server.RequestModel
+{
+    public class MeterInfo
+    {
+    }
+}
