@@ -13,6 +13,13 @@ namespace xamarinJKH.Additional
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ContactToHolderPage : BasePage
     {
+        public ContactToHolderPage()
+        {
+            InitializeComponent();
+            ListViewFiles.ItemTemplate = CreateFileTemplate();
+            BindingContext = new ContactToHolderViewModel();
+        }
+
         private DataTemplate CreateFileTemplate()
         {
             // The factory runs once per realized row, so every control, gesture and theme lookup
@@ -108,7 +115,7 @@ namespace xamarinJKH.Additional
                 });
                 container.Children.Add(divider);
 
-                return container;
+                return new ViewCell { View = container };
             });
         }
 

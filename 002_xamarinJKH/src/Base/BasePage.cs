@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace xamarinJKH.Base
+{
+    /// <summary>
+    /// The base of the app's pages.
+    /// </summary>
+    public class BasePage : ContentPage
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace xamarinJKH.MultiDisign
+{
+    public enum DisignEnum
+    {
+        Matrix,
+        SOLVERIO_Welvazo,
+        Veresk
+    }
+}
