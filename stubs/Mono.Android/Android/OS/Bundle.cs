@@ -1,0 +1,7 @@
+// Stand-in for Android.OS.Bundle of the Xamarin.Android platform.
+namespace Android.OS
+{
+    public partial class Bundle : Java.Lang.Object
+    {
+    }
+}

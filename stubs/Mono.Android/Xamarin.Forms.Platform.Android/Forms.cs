@@ -1,0 +1,59 @@
+// Stand-in for Xamarin.Forms.Platform.Android's Forms.Init: as the real platform does, it gives
+// Xamarin.Forms its Device.PlatformServices and the system-resources provider that Application
+// asks DependencyService for. There is no screen: the main thread is the caller's thread.
+using System;
+using System.IO;
+using System.IO.IsolatedStorage;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.OS;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms
+{
+    public static partial class Forms
+    {
+        public static Context Context { get; private set; }
+        public static bool IsInitialized { get; private set; }
+
+        public static void Init(Context activity, Bundle bundle)
+        {
+            Context = activity;
+            if (IsInitialized) return;
+            Device.PlatformServices = new AndroidPlatformServices();
+            Device.SetIdiom(TargetIdiom.Phone);
+            DependencyService.Register<ISystemResourcesProvider, ResourcesProvider>();
+            IsInitialized = true;
+        }
+
+        class ResourcesProvider : ISystemResourcesProvider
+        {
+            public IResourceDictionary GetSystemResources() => new ResourceDictionary();
+        }
+
+        class AndroidPlatformServices : IPlatformServices
+        {
+            public bool IsInvokeRequired => false;
+            public string RuntimePlatform => Device.Android;
+            public OSAppTheme RequestedTheme => OSAppTheme.Light;
+            public void BeginInvokeOnMainThread(Action action) => action();
+            public Ticker CreateTicker() => null;
+            public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
+            public string GetHash(string input) => Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(input)));
+            public string GetMD5Hash(string input) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(input)));
+            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => 14;
+            public Color GetNamedColor(string name) => Color.Default;
+            public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => new System.Net.Http.HttpClient().GetStreamAsync(uri, cancellationToken);
+            public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+            public void OpenUriAction(Uri uri) { }
+            public void StartTimer(TimeSpan interval, Func<bool> callback) =>
+                new Timer(state => { if (!callback()) ((Timer)state).Dispose(); }).Change(interval, interval);
+            public void QuitApplication() { }
+            public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest();
+        }
+    }
+}
