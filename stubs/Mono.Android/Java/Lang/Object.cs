@@ -1,32 +1,67 @@
 // Stand-in for Java.Lang.Object of the Xamarin.Android platform: the managed peer of a Java object.
-// No JVM runs here; the bridge half of this stand-in (Java.Interop, JNIEnv) extends this class.
+// No JVM runs here: the handle is a reference in the JavaHost stand-in's object table
+// (Java.Interop/JavaHost.cs), which maps it back to this peer.
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Java.Lang
 {
-    public partial class Object : IJavaObject
+    [Register ("java/lang/Object", DoNotGenerateAcw = true)]
+    public partial class Object : IJavaObject, IJavaPeerable
     {
-        public Object() { }
+        static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 
-        public Object(IntPtr handle, JniHandleOwnership transfer)
+        // A managed object made here gets its Java instance at once, as the ACW constructor would.
+        public Object ()
         {
-            SetHandle(handle, transfer);
+            var o = new JavaObject { Peer = this };
+            Handle = JavaHost.NewRef (o, false);
+            o.Class = JavaHost.ClassOf (this);
+        }
+
+        public Object (IntPtr handle, JniHandleOwnership transfer)
+        {
+            SetHandle (handle, transfer);
         }
 
         public IntPtr Handle { get; private set; }
 
-        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        public JniObjectReference PeerReference => new JniObjectReference (Handle, JniObjectReferenceType.Global);
+
+        public virtual JniPeerMembers JniPeerMembers => _members;
+
+        protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected virtual Type ThresholdType => typeof (Object);
+
+        protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
         {
+            var o = JavaHost.Get (value);
+            if (o == null) {
+                Handle = value;
+                return;
+            }
+            if (transfer == JniHandleOwnership.DoNotTransfer)
+                value = JavaHost.NewRef (o, false);
+            else
+                JavaHost.MakeGlobal (value);
+            o.Peer ??= this;
             Handle = value;
         }
 
-        public void Dispose()
+        public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
+            (T) JavaHost.Peer (handle, transfer, typeof (T));
+
+        public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
+            GetObject<T> (handle, transfer);
+
+        public void Dispose ()
         {
-            Dispose(true);
-            GC.SuppressFinalize(this);
+            Dispose (true);
+            GC.SuppressFinalize (this);
         }
 
-        protected virtual void Dispose(bool disposing) { }
+        protected virtual void Dispose (bool disposing) { }
     }
 }
