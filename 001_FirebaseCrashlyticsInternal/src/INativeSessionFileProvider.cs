@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Firebase.Crashlytics.Internal {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.firebase.crashlytics.internal']/interface[@name='NativeSessionFileProvider']"
 	[Register ("com/google/firebase/crashlytics/internal/NativeSessionFileProvider", DoNotGenerateAcw=true)]
-	internal partial interface INativeSessionFileProvider : IJavaObject {
+	public partial interface INativeSessionFileProvider : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.firebase.crashlytics.internal']/interface[@name='NativeSessionFileProvider']/method[@name='getAppFile' and count(parameter)=0]"
 		[Register ("getAppFile", "()Ljava/io/File;", "GetGetAppFileHandler")]

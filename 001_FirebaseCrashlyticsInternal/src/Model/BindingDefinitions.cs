@@ -16,7 +16,6 @@ using Java.Interop;
 namespace Firebase.Crashlytics.Internal.Model
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport']"
-	[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport", DoNotGenerateAcw=true)]
 	public abstract partial class CrashlyticsReport : global::Java.Lang.Object {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport.Session']"

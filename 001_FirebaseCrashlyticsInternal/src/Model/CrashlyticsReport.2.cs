@@ -1,17 +1,9 @@
 using Android.Runtime;
 using System;
 using Java.Lang;
-using Java.Lang.Annotation;
-using Java.Nio;
 using Java.Interop;
 using Android.Content;
-using Android.Graphics;
-using Android.Media;
-using Android.Views;
-using Android.Util;
 using Android.OS;
-using Android.Database;
-using Android.Widget;
 
 namespace Firebase.Crashlytics.Internal.Model {
 	/// <summary>
@@ -250,11 +242,9 @@ namespace Firebase.Crashlytics.Internal.Model {
 		}
 
 		/// <java-name>com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session</java-name>
-		[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session", DoNotGenerateAcw=true)]
 		public abstract partial class Session : global::Java.Lang.Object {
 
 			/// <java-name>com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Application</java-name>
-			[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Application", DoNotGenerateAcw=true)]
 			public abstract partial class Application : global::Java.Lang.Object {
 				/// <summary>
 				/// The raw JNI class reference of the Java Application class, for code in this

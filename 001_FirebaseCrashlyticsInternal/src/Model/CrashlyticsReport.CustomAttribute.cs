@@ -18,6 +18,7 @@ namespace Firebase.Crashlytics.Internal.Model
         {
             partial class Builder
             {
+#if REPEAT // these handlers repeat the ones in Xamarin.Firebase.Crashlytics.cs
 #pragma warning disable 0169
                 /// <summary>
                 /// The build Register attribute below names this method as its third argument, so
@@ -80,6 +81,7 @@ namespace Firebase.Crashlytics.Internal.Model
                     return JNIEnv.ToLocalJniHandle (__this.SetValue (p0));
                 }
 #pragma warning restore 0169
+#endif
 
                 /// <summary>
                 /// Maps the Java builder class name to this managed type. The invoker below keeps

@@ -5,10 +5,8 @@ using Java.Interop;
 namespace Firebase.Crashlytics.Internal.Model {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport']"
-	[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport", DoNotGenerateAcw=true)]
 	public abstract partial class CrashlyticsReport : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport.Session']"
-		[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session", DoNotGenerateAcw=true)]
 		public abstract partial class Session : global::Java.Lang.Object {
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport.Session.Event']"
 			[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event", DoNotGenerateAcw=true)]
@@ -187,7 +185,6 @@ namespace Firebase.Crashlytics.Internal.Model {
 				}
 
 				// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport.Session.Event.Device']"
-				[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event$Device", DoNotGenerateAcw=true)]
 				public abstract partial class Device : global::Java.Lang.Object {
 					// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport.Session.Event.Device.Builder']"
 					[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event$Device$Builder", DoNotGenerateAcw=true)]
@@ -297,14 +294,15 @@ namespace Firebase.Crashlytics.Internal.Model {
 					}
 
 					// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport.Session.Event.Device.Builder']"
-					[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event$Device$Builder", DoNotGenerateAcw=true)]
 					public abstract partial class Builder : global::Java.Lang.Object {
 
 						/// <summary>
 						/// The abstract Builder keeps its own _members keyed to typeof(Builder).
 						/// BuilderInvoker holds a separate instance for the same Java class.
 						/// </summary>
+#if REPEAT // repeats CrashlyticsReport.6.cs
 						static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event$Device$Builder", typeof (Builder));
+#endif
 
 					}
 				}

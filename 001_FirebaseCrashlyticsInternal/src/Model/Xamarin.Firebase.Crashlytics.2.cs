@@ -5,13 +5,10 @@ using Java.Interop;
 
 namespace Firebase.Crashlytics.Internal.Model {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport']"
-	[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport", DoNotGenerateAcw=true)]
 	public abstract partial class CrashlyticsReport : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport.Session']"
-		[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session", DoNotGenerateAcw=true)]
 		public abstract partial class Session : global::Java.Lang.Object {
 			// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport.Session.Event']"
-			[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event", DoNotGenerateAcw=true)]
 			public abstract partial class Event : global::Java.Lang.Object {
 				// Metadata.xml XPath class reference: path="/api/package[@name='com.google.firebase.crashlytics.internal.model']/class[@name='CrashlyticsReport.Session.Event.Application']"
 				[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event$Application", DoNotGenerateAcw=true)]

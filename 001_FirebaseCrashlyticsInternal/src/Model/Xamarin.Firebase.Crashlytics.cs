@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Android.Content;
-using Android.Widget;
 using Android.Runtime;
 using Java.Interop;
 

@@ -11,7 +11,7 @@ using Java.Interop;
 namespace Firebase.Crashlytics.Internal.Report.Network
 {
 	[Register ("com/google/firebase/crashlytics/internal/report/network/CreateReportSpiCall", DoNotGenerateAcw=true)]
-	internal interface ICreateReportSpiCall : global::Java.Lang.IObject {
+	public interface ICreateReportSpiCall : global::Java.Lang.IObject {
 		/// <summary>
 		/// The connector string points at the invoker's handler, which Java uses to reach a managed
 		/// class implementing this interface.

@@ -57,11 +57,16 @@ namespace Android.Runtime
             JavaHost.Record (m.Class, m.Name + "." + m.Signature, JavaHost.Resolve (handle), (JniArgumentValue*) args);
         }
 
-        public static void CallVoidMethod (IntPtr handle, IntPtr id, JValue* args = null) => Call (handle, id, args);
-        public static bool CallBooleanMethod (IntPtr handle, IntPtr id, JValue* args = null) { Call (handle, id, args); return false; }
-        public static int CallIntMethod (IntPtr handle, IntPtr id, JValue* args = null) { Call (handle, id, args); return 0; }
-        public static long CallLongMethod (IntPtr handle, IntPtr id, JValue* args = null) { Call (handle, id, args); return 0; }
-        public static IntPtr CallObjectMethod (IntPtr handle, IntPtr id, JValue* args = null)
+        public static void CallVoidMethod (IntPtr handle, IntPtr id) => CallVoidMethod (handle, id, null);
+        public static void CallVoidMethod (IntPtr handle, IntPtr id, JValue* args) => Call (handle, id, args);
+        public static bool CallBooleanMethod (IntPtr handle, IntPtr id) => CallBooleanMethod (handle, id, null);
+        public static bool CallBooleanMethod (IntPtr handle, IntPtr id, JValue* args) { Call (handle, id, args); return false; }
+        public static int CallIntMethod (IntPtr handle, IntPtr id) => CallIntMethod (handle, id, null);
+        public static int CallIntMethod (IntPtr handle, IntPtr id, JValue* args) { Call (handle, id, args); return 0; }
+        public static long CallLongMethod (IntPtr handle, IntPtr id) => CallLongMethod (handle, id, null);
+        public static long CallLongMethod (IntPtr handle, IntPtr id, JValue* args) { Call (handle, id, args); return 0; }
+        public static IntPtr CallObjectMethod (IntPtr handle, IntPtr id) => CallObjectMethod (handle, id, null);
+        public static IntPtr CallObjectMethod (IntPtr handle, IntPtr id, JValue* args)
         {
             Call (handle, id, args);
             var m = JavaHost.Method (id);

@@ -27,3 +27,12 @@ namespace Java.IO
         public IFilenameFilterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
     }
 }
+
+namespace Java.IO
+{
+    [Register ("java/io/FileOutputStream", DoNotGenerateAcw = true)]
+    public class FileOutputStream : Java.Lang.Object, IFlushable
+    {
+        protected FileOutputStream (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+    }
+}

@@ -1,0 +1,33 @@
+// Binding of the Java class com.google.firebase.crashlytics.internal.network.HttpResponse, in the binding's generated style (named by the binding's
+// signatures; only the members its callers use).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Firebase.Crashlytics.Internal.Network {
+
+	[global::Android.Runtime.Register ("com/google/firebase/crashlytics/internal/network/HttpResponse", DoNotGenerateAcw=true)]
+	public partial class HttpResponse : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/crashlytics/internal/network/HttpResponse", typeof (HttpResponse));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected HttpResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
