@@ -4,7 +4,6 @@ namespace xamarinJKH.Droid {
 	
 	
 	/// <summary>Class containing all the compile time constant declarations for your application.</summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource {
 		
 		public partial class Styleable {

@@ -17,6 +17,7 @@ namespace xamarinJKH.Droid.Call
     /// Application subclass for the ABTO phone that also owns the ringtone player and vibrator, so
     /// any receiver can stop ringing through GetApp().
     /// </summary>
+    [Application]
     public class AbtoNotificationApplicationNic : AbtoApplicationNic
     {
         /// <summary>
