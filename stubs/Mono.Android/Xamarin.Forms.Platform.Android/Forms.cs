@@ -4,6 +4,7 @@
 using System;
 using System.IO;
 using System.IO.IsolatedStorage;
+using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
@@ -23,11 +24,25 @@ namespace Xamarin.Forms
         public static void Init(Context activity, Bundle bundle)
         {
             Context = activity;
+            if (activity != null) RegisterDependencies(activity.GetType().Assembly);
             if (IsInitialized) return;
             Device.PlatformServices = new AndroidPlatformServices();
             Device.SetIdiom(TargetIdiom.Phone);
             DependencyService.Register<ISystemResourcesProvider, ResourcesProvider>();
             IsInitialized = true;
+        }
+
+        /// <summary>Registers the app's [assembly: Dependency] types for each interface they implement, as the platform's start does.</summary>
+        static void RegisterDependencies(Assembly assembly)
+        {
+            var register = typeof(DependencyService).GetMethods()
+                .Single(m => m.Name == nameof(DependencyService.Register) && m.GetGenericArguments().Length == 2);
+            foreach (var attribute in assembly.GetCustomAttributesData().Where(a => a.AttributeType == typeof(DependencyAttribute)))
+            {
+                var implementor = (Type)attribute.ConstructorArguments[0].Value;
+                foreach (var service in implementor.GetInterfaces())
+                    register.MakeGenericMethod(service, implementor).Invoke(null, null);
+            }
         }
 
         class ResourcesProvider : ISystemResourcesProvider
