@@ -163,7 +163,8 @@ namespace Java.Interop
         {
             var connector = FindConnector (peer.GetType (), name, signature) ?? throw new MissingMethodException (name + signature);
             var parts = connector.Split (new [] { ':' }, 2);
-            var owner = parts.Length > 1 ? Type.GetType (parts [1], true) : FindOwner (peer.GetType (), name, signature);
+            // Connectors name nested types the Java way (Outer/Inner), as the generator writes them.
+            var owner = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : FindOwner (peer.GetType (), name, signature);
             var getter = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             var handler = (Delegate) getter.Invoke (null, null);
             var jniArgs = new List<object> { IntPtr.Zero, peer.Handle };
