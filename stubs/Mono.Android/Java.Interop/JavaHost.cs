@@ -153,7 +153,8 @@ namespace Java.Interop
             var type = declared;
             if (type.IsInterface || type.IsAbstract)
                 type = type.Assembly.GetType (type.FullName + "Invoker") ?? throw new NotSupportedException ("No invoker for " + declared);
-            return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+            // Unwrapped, so an invoker refusing an object of another class throws InvalidCastException as on Android.
+            return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null, new object [] { handle, transfer }, null);
         }
 
         // Java calling a method on a managed peer: finds the [Register] connector of the method,
