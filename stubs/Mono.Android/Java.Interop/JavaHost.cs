@@ -153,7 +153,8 @@ namespace Java.Interop
             var type = declared;
             if (type.IsInterface || type.IsAbstract)
                 type = type.Assembly.GetType (type.FullName + "Invoker") ?? throw new NotSupportedException ("No invoker for " + declared);
-            return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+            // Unwrapped, so an invoker refusing an object of another class throws InvalidCastException as on Android.
+            return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null, new object [] { handle, transfer }, null);
         }
 
         // Java calling a method on a managed peer: finds the [Register] connector of the method,
@@ -163,7 +164,8 @@ namespace Java.Interop
         {
             var connector = FindConnector (peer.GetType (), name, signature) ?? throw new MissingMethodException (name + signature);
             var parts = connector.Split (new [] { ':' }, 2);
-            var owner = parts.Length > 1 ? Type.GetType (parts [1], true) : FindOwner (peer.GetType (), name, signature);
+            // Connectors name nested types the Java way (Outer/Inner), as the generator writes them.
+            var owner = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : FindOwner (peer.GetType (), name, signature);
             var getter = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             var handler = (Delegate) getter.Invoke (null, null);
             var jniArgs = new List<object> { IntPtr.Zero, peer.Handle };
