@@ -1,5 +1,8 @@
+using System.Linq;
+using Android;
 using Android.Views;
 using Xamarin.Forms;
+using xamarinJKH.Droid;
 using xamarinJKH.InterfacesIntegration;
 using Xunit;
 
@@ -11,6 +14,8 @@ namespace Tests.Droid
         public void HidingAndShowingBarsChangesTheMainActivityWindow()
         {
             Assert.NotNull(DroidHost.App);
+            // The Forms tests init Forms without an activity; the app runs with MainActivity behind it.
+            Xamarin.Forms.Forms.Init(DeviceRecord.Activities.OfType<MainActivity>().Last(), null);
             var bar = DependencyService.Get<IStatusBar>();
             var window = ((Android.App.Activity)Xamarin.Forms.Forms.Context).Window;
             var flags = window.Attributes.Flags;
