@@ -20,11 +20,12 @@ namespace Xamarin.Forms
     {
         public static Context Context { get; private set; }
         public static bool IsInitialized { get; private set; }
+        static readonly System.Collections.Generic.HashSet<Assembly> registered = new HashSet<Assembly>();
 
         public static void Init(Context activity, Bundle bundle)
         {
             Context = activity;
-            if (activity != null) RegisterDependencies(activity.GetType().Assembly);
+            if (activity != null && registered.Add(activity.GetType().Assembly)) RegisterDependencies(activity.GetType().Assembly);
             if (IsInitialized) return;
             Device.PlatformServices = new AndroidPlatformServices();
             Device.SetIdiom(TargetIdiom.Phone);
