@@ -20,7 +20,7 @@ namespace Xamarin.Forms
     {
         public static Context Context { get; private set; }
         public static bool IsInitialized { get; private set; }
-        static readonly System.Collections.Generic.HashSet<Assembly> registered = new HashSet<Assembly>();
+        static readonly System.Collections.Generic.HashSet<Assembly> registered = new System.Collections.Generic.HashSet<Assembly>();
 
         public static void Init(Context activity, Bundle bundle)
         {
