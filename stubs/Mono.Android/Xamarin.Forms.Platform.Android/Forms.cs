@@ -2,6 +2,7 @@
 // Xamarin.Forms its Device.PlatformServices and the system-resources provider that Application
 // asks DependencyService for. There is no screen: the main thread is the caller's thread.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.IsolatedStorage;
 using System.Linq;
@@ -20,12 +21,13 @@ namespace Xamarin.Forms
     {
         public static Context Context { get; private set; }
         public static bool IsInitialized { get; private set; }
-        static readonly System.Collections.Generic.HashSet<Assembly> registered = new System.Collections.Generic.HashSet<Assembly>();
+        static readonly HashSet<Assembly> registered = new HashSet<Assembly>();
 
         public static void Init(Context activity, Bundle bundle)
         {
             Context = activity;
-            if (activity != null && registered.Add(activity.GetType().Assembly)) RegisterDependencies(activity.GetType().Assembly);
+            var assembly = activity?.GetType().Assembly;
+            if (assembly != null && registered.Add(assembly)) RegisterDependencies(assembly);
             if (IsInitialized) return;
             Device.PlatformServices = new AndroidPlatformServices();
             Device.SetIdiom(TargetIdiom.Phone);
