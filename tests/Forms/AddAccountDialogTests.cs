@@ -13,8 +13,8 @@ namespace Tests.Forms
         {
             Assert.NotNull(ServerFixture.Address);
             Assert.Null(await new RestClientMP().Login("79990000001", "secret") is string t && t.Contains("Ошибка") ? t : null);
-            Xamarin.Forms.Forms.Init(null, null);
-            if (Application.Current == null) Application.Current = new xamarinJKH.App();
+            // The app as MainActivity loads it, so that the platform shows its alerts.
+            Assert.NotNull(Tests.Droid.DroidHost.App);
             var view = new AddAccountDialogView();
             return (view, Dialog.Instance.ShowAsync(view));
         }
@@ -40,8 +40,8 @@ namespace Tests.Forms
         public async Task AnEmptyOrUnknownNumberKeepsTheDialogOpenAndATapOnTheCardDismissesIt()
         {
             var (view, shown) = await Open();
-            await Connect(view, "");
-            await Connect(view, "999999");
+            var log = Tests.Droid.DroidHost.Record(() => { Connect(view, "").Wait(); Connect(view, "999999").Wait(); });
+            Assert.Equal(new[] { "alert \"Ошибка\": \"Введите номер счёта\" [OK]", "alert \"Ошибка\": \"Ошибка: лицевой счёт не найден\" [OK]" }, log);
             Assert.False(shown.IsCompleted);
             Assert.DoesNotContain("999999", ServerFixture.State());
             view.CloseDialog();
