@@ -16,10 +16,10 @@ namespace xamarinJKH.Droid {
 		
 		public partial class Id {
 			
-			// aapt resource value: 0x7f0a00c1
+			// aapt resource value: 0x7f0a00e1
 			public const int listView = 2131362017;
 			
-			// aapt resource value: 0x7f0a00c2
+			// aapt resource value: 0x7f0a00e2
 			public const int widgetText = 2131362018;
 			
 			static Id() {
@@ -32,10 +32,10 @@ namespace xamarinJKH.Droid {
 		
 		public partial class Layout {
 			
-			// aapt resource value: 0x7f0c0097
+			// aapt resource value: 0x7f0d0097
 			public const int widget = 2131558551;
 			
-			// aapt resource value: 0x7f0c0098
+			// aapt resource value: 0x7f0d0098
 			public const int widget_config = 2131558552;
 			
 			static Layout() {
