@@ -253,6 +253,9 @@ namespace Tests.Droid
                 Assert.Equal(("stun.house:3478", true), (cfg.STUNServer, cfg.STUNEnabled));
                 phone.Stun = "";
                 Assert.False(cfg.STUNEnabled);
+                phone.Stun = "stun.house:3478";
+                phone.Stun = null;
+                Assert.Equal((null, false), (cfg.STUNServer, cfg.STUNEnabled));
             }
             finally
             {

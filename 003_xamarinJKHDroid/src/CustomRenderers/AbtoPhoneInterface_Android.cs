@@ -552,7 +552,7 @@ namespace xamarinJKH.Droid.CustomRenderers
         /// <summary>
         /// STUN is turned on only when a non-empty server string is given.
         /// </summary>
-        public string Stun { get => mAbtoPhone.Config.STUNServer; set { mAbtoPhone.Config.STUNServer = value; mAbtoPhone.Config.STUNEnabled = value.Length > 0; } }
+        public string Stun { get => mAbtoPhone.Config.STUNServer; set { mAbtoPhone.Config.STUNServer = value; mAbtoPhone.Config.STUNEnabled = !string.IsNullOrEmpty(value); } }
 
         /// <summary>
         /// Throws for a codec that is not in sCodecMap.
