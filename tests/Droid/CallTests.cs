@@ -140,6 +140,10 @@ namespace Tests.Droid
             Assert.Equal(WindowManagerFlags.KeepScreenOn | WindowManagerFlags.Fullscreen, window.Attributes.Flags);
             bar.ShowStatusBar();
             Assert.Equal(WindowManagerFlags.KeepScreenOn, window.Attributes.Flags);
+            bar.HideStatusBar();
+            bar.HideStatusBar();
+            bar.ShowStatusBar();
+            Assert.Equal(WindowManagerFlags.KeepScreenOn, window.Attributes.Flags);
 
             window.DecorView.SystemUiVisibility = (StatusBarVisibility)SystemUiFlags.LayoutStable;
             bar.HideButtons();
@@ -148,6 +152,8 @@ namespace Tests.Droid
             Assert.Equal(SystemUiFlags.Visible, (SystemUiFlags)window.DecorView.SystemUiVisibility);
             bar.ShowButtons(true);
             Assert.Equal(SystemUiFlags.LightStatusBar, (SystemUiFlags)window.DecorView.SystemUiVisibility);
+            bar.ShowButtons(false);
+            Assert.Equal(SystemUiFlags.Visible, (SystemUiFlags)window.DecorView.SystemUiVisibility);
         }
     }
 }

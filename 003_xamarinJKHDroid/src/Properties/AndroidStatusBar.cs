@@ -25,9 +25,9 @@ namespace xamarinJKH.Droid.Properties
         {
             var win = ((Android.App.Activity)Forms.Context).Window;
             var attrs = win.Attributes;
-            // Flags are saved before Fullscreen is added; ShowStatusBar restores whatever the last
+            // Flags are saved without Fullscreen; ShowStatusBar restores whatever the last
             // call saved.
-            _originalFlags = attrs.Flags;
+            _originalFlags = attrs.Flags & ~WindowManagerFlags.Fullscreen;
             attrs.Flags |= WindowManagerFlags.Fullscreen;
             win.Attributes = attrs;
         }
@@ -61,8 +61,12 @@ namespace xamarinJKH.Droid.Properties
             {
                 _uiOptions |= (int)SystemUiFlags.LightStatusBar; 
             }
-            // Replaces every visibility bit, clearing those HideButtons set; LightStatusBar, once
-            // added, stays for later calls.
+            else
+            {
+                _uiOptions &= ~(int)SystemUiFlags.LightStatusBar;
+            }
+            // Replaces every visibility bit, clearing those HideButtons set; LightStatusBar
+            // follows the argument.
             activity.Window.DecorView.SystemUiVisibility = (StatusBarVisibility)_uiOptions;
         }
  
