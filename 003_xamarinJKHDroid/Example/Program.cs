@@ -12,6 +12,7 @@ using Android.Content;
 using Android.Runtime;
 using Android.Widget;
 using xamarinJKH.Droid;
+using Resource = xamarinJKH.Droid.Resource;
 using xamarinJKH.Droid.Call;
 
 DeviceRecord.Apps.Add(typeof(MainActivity).Assembly);

@@ -31,7 +31,7 @@ namespace xamarinJKH.Droid
             // makes the host discard the new widget instead of placing it unconfigured.
             SetResult(Result.Canceled);
 
-            SetContentView(2131558552);
+            SetContentView(Resource.Layout.widget_config);
 
             string login = Preferences.Get("login", "");                
             string pass = Preferences.Get("pass", "");
@@ -61,8 +61,7 @@ namespace xamarinJKH.Droid
             {
                 List<InteractiveAccessObjectSimpleInfo> listAccObj = await AndroidRestClient.GetListInteractiveaccessobjects(acx);
                 Log.Debug("myApp", "GetListInteractiveaccessobjects получено");
-                int count = listAccObj.Count;
-                Log.Debug("myApp", $"GetListInteractiveaccessobjects.Count = {count}");
+                Log.Debug("myApp", $"GetListInteractiveaccessobjects.Count = {listAccObj.Count}");
                 // An empty list leaves nothing to pick, so setup ends cancelled.
                 if (listAccObj.Count() == 0)
                 {
@@ -72,15 +71,15 @@ namespace xamarinJKH.Droid
                 }
                 // Names keep server order. The click handler maps the tapped text back by name, so
                 // duplicate names resolve to the first match.
-                List<string> cameras = new List<string>();
-                foreach (InteractiveAccessObjectSimpleInfo list in listAccObj)
+                List<string> doorNames = new List<string>();
+                foreach (InteractiveAccessObjectSimpleInfo door in listAccObj)
                 {
-                    cameras.Add(list.Name);
+                    doorNames.Add(door.Name);
                 }
-                Log.Debug("myApp", "cameras add DONE");
-                var adapterGosi = new ArrayAdapter(this, 17367061, cameras);
+                Log.Debug("myApp", "doorNames add DONE");
+                var adapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleSelectableListItem, doorNames);
                 var listView = FindViewById<ListView>(Resource.Id.listView);
-                listView.Adapter = adapterGosi;
+                listView.Adapter = adapter;
 
                 AppWidgetManager widgetManager = AppWidgetManager.GetInstance(this);
                 RemoteViews configView = new RemoteViews(PackageName, Resource.Layout.widget);
@@ -100,14 +99,14 @@ namespace xamarinJKH.Droid
                 listView.ItemClick += (object sender, AdapterView.ItemClickEventArgs args) =>
                 {
                 var selectedItem = ((TextView)args.View).Text;
-                InteractiveAccessObjectSimpleInfo server = listAccObj.FirstOrDefault(b => b.Name == selectedItem);
+                InteractiveAccessObjectSimpleInfo door = listAccObj.FirstOrDefault(b => b.Name == selectedItem);
 
                     configView.SetTextViewText(Resource.Id.widgetText, selectedItem);
                     // Keys end with the widget id so each placed widget keeps its own door, name
                     // and type.
-                    Preferences.Set($"OpenGate{widgetId}", server.ID);
+                    Preferences.Set($"OpenGate{widgetId}", door.ID);
                     Preferences.Set($"OpenGateName{widgetId}", selectedItem);
-                    Preferences.Set($"OpenGateType{widgetId}", server.resourceName);
+                    Preferences.Set($"OpenGateType{widgetId}", door.resourceName);
                     DoorWidgetClass.updateWidget(this, AppWidgetManager.GetInstance(this), widgetId);
                     resultValue.PutExtra(AppWidgetManager.ExtraAppwidgetId, widgetId);
                     // Ok with the id tells the host to keep the widget.

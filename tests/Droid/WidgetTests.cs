@@ -7,6 +7,7 @@ using Android.Content;
 using Android.Widget;
 using Xamarin.Essentials;
 using xamarinJKH.Droid;
+using Resource = xamarinJKH.Droid.Resource;
 using xamarinJKH.Renderers;
 using Xunit;
 
