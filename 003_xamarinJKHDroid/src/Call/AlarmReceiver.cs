@@ -188,8 +188,8 @@ namespace xamarinJKH.Droid.Call
             {
                 // Default color is opaque green as ARGB; unchecked is needed because 0xff00ff00 is
                 // larger than int.MaxValue.
-                int colorBlue = GetBundleInt(metadata, "AbtoVoipCallIncomingColor", unchecked((int)0xff00ff00));
-                builder.SetColor(colorBlue).SetSmallIcon(drawableId).SetCategory(Notification.CategoryCall);
+                int color = GetBundleInt(metadata, "AbtoVoipCallIncomingColor", unchecked((int)0xff00ff00));
+                builder.SetColor(color).SetSmallIcon(drawableId).SetCategory(Notification.CategoryCall);
             }
 
             // This icon is replaced, because SetSmallIcon(drawableId) is called again on the next

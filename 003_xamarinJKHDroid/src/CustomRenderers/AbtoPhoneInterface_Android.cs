@@ -193,8 +193,7 @@ namespace xamarinJKH.Droid.CustomRenderers
                     var intent = new Intent(Android.App.Application.Context, typeof(MainActivity));
                     PendingIntent pIntent = PendingIntent.GetActivity(Android.App.Application.Context, requestID, intent,
                         PendingIntentFlags.UpdateCurrent | PendingIntentFlags.Mutable);
-                    var textTitle = "";
-                    textTitle = "Приложение работает в фоновом режиме";
+                    var textTitle = "Приложение работает в фоновом режиме";
                     AndroidX.Core.App.NotificationCompat.BigTextStyle bigTextStyle = new AndroidX.Core.App.NotificationCompat.BigTextStyle();
                     bigTextStyle.BigText(textTitle);
 
@@ -338,17 +337,17 @@ namespace xamarinJKH.Droid.CustomRenderers
 
         public void SetVideoViews(ContentView localVideo, ContentView remoteVideo)
         {
-            var native1 = (NativeViewWrapper)localVideo.Content;
-            var native2 = (NativeViewWrapper)remoteVideo.Content;
+            var localNative = (NativeViewWrapper)localVideo.Content;
+            var remoteNative = (NativeViewWrapper)remoteVideo.Content;
             // The SurfaceView branch is taken when either view is a SurfaceView. The TextureView
             // branch is tried only after that. If neither matches, nothing is set.
-            if ((typeof(SurfaceView).IsAssignableFrom(native1.NativeView.GetType()) || typeof(SurfaceView).IsAssignableFrom(native2.NativeView.GetType())))
+            if ((typeof(SurfaceView).IsAssignableFrom(localNative.NativeView.GetType()) || typeof(SurfaceView).IsAssignableFrom(remoteNative.NativeView.GetType())))
             {
-                mAbtoPhone.SetVideoWindows(currentCallId, (SurfaceView)native1.NativeView, (SurfaceView)native2.NativeView);
+                mAbtoPhone.SetVideoWindows(currentCallId, (SurfaceView)localNative.NativeView, (SurfaceView)remoteNative.NativeView);
             }
-            else if (typeof(TextureView).IsAssignableFrom(native1.NativeView.GetType()) || typeof(TextureView).IsAssignableFrom(native2.NativeView.GetType()))
+            else if (typeof(TextureView).IsAssignableFrom(localNative.NativeView.GetType()) || typeof(TextureView).IsAssignableFrom(remoteNative.NativeView.GetType()))
             {
-                mAbtoPhone.SetVideoWindows(currentCallId, (TextureView)native1.NativeView, (TextureView)native2.NativeView);
+                mAbtoPhone.SetVideoWindows(currentCallId, (TextureView)localNative.NativeView, (TextureView)remoteNative.NativeView);
             }
         }
 
@@ -399,7 +398,7 @@ namespace xamarinJKH.Droid.CustomRenderers
             }
             try
             {
-                var sipProfileState = mAbtoPhone.GetSipProfileState((long)id);
+                var sipProfileState = mAbtoPhone.GetSipProfileState(id);
                 if (sipProfileState != null && sipProfileState.Active && sipProfileState.StatusCode == 200)
                 {
                     return true;
@@ -416,8 +415,7 @@ namespace xamarinJKH.Droid.CustomRenderers
         public bool UnwrapApp()
         {
             var powerManager = Android.App.Application.Context.GetSystemService(Android.Content.Context.PowerService) as PowerManager;
-            bool value = powerManager.IsScreenOn;
-            return value;
+            return powerManager.IsScreenOn;
         }
         // check if account is registered
         public bool IsAccountRegistered(long id)
@@ -428,7 +426,7 @@ namespace xamarinJKH.Droid.CustomRenderers
             }
             try
             {
-                var sipProfileState = mAbtoPhone.GetSipProfileState((long)id);
+                var sipProfileState = mAbtoPhone.GetSipProfileState(id);
                 if (sipProfileState != null && sipProfileState.Active && sipProfileState.StatusCode == 200)
                 {
                     return true;
@@ -502,7 +500,7 @@ namespace xamarinJKH.Droid.CustomRenderers
             int regTimeout = 100;
             foreach (var item in accounts)
             {
-                long accId = cfg.AddAccount(item.Domain, mProxy, item.User, item.Password, null, item.User, regTimeout, false, true);
+                cfg.AddAccount(item.Domain, mProxy, item.User, item.Password, null, item.User, regTimeout, false, true);
             }
             // register account
             try
