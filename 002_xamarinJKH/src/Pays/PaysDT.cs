@@ -14,7 +14,7 @@ namespace xamarinJKH.Pays
         /// </summary>
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
         {
-            if ((item as AccountAccountingInfo) is var paysDetalItemInfo && paysDetalItemInfo != null)
+            if (item is AccountAccountingInfo paysDetalItemInfo)
             {
                 if (paysDetalItemInfo.IsHeader) return HeaderItemTemplate;
                 if (paysDetalItemInfo.IsClosed) return ClosedAccItemTemplate;
