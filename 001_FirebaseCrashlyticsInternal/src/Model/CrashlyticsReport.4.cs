@@ -285,14 +285,14 @@ namespace Firebase.Crashlytics.Internal.Model {
 							/// Entry point from Java when getAddress runs on a managed subclass. It
 							/// resolves the peer and forwards to the overriding Address getter.
 							/// </summary>
-							static long n_GetAddress (nint jnienv, nint __this)
+							static long n_GetAddress (nint jnienv, nint native__this)
 							{
-								// DoNotTransfer because __this belongs to the calling Java frame,
+								// DoNotTransfer because native__this belongs to the calling Java frame,
 								// and taking ownership would delete a reference the caller still
 								// holds. The null-forgiving operator relies on Java always passing
 								// a live instance.
-								global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal __this_fixed = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal> (jnienv, __this, JniHandleOwnership.DoNotTransfer)!;
-								return __this_fixed.Address;
+								global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal __this = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+								return __this.Address;
 							}
 #pragma warning restore 0169
 
@@ -309,12 +309,12 @@ namespace Firebase.Crashlytics.Internal.Model {
 								return cb_getCode;
 							}
 
-							static nint n_GetCode (nint jnienv, nint __this)
+							static nint n_GetCode (nint jnienv, nint native__this)
 							{
-								global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal __this_fixed = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal> (jnienv, __this, JniHandleOwnership.DoNotTransfer)!;
+								global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal __this = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 								// The managed Code value is turned into a new Java string local
 								// reference, which becomes the return value handed back to Java.
-								return global::Android.Runtime.JNIEnv.NewString (__this_fixed.Code);
+								return global::Android.Runtime.JNIEnv.NewString (__this.Code);
 							}
 #pragma warning restore 0169
 
@@ -331,10 +331,10 @@ namespace Firebase.Crashlytics.Internal.Model {
 								return cb_getName;
 							}
 
-							static nint n_GetName (nint jnienv, nint __this)
+							static nint n_GetName (nint jnienv, nint native__this)
 							{
-								global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal __this_fixed = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal> (jnienv, __this, JniHandleOwnership.DoNotTransfer)!;
-								return global::Android.Runtime.JNIEnv.NewString (__this_fixed.Name);
+								global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal __this = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+								return global::Android.Runtime.JNIEnv.NewString (__this.Name);
 							}
 #pragma warning restore 0169
 
@@ -419,13 +419,13 @@ namespace Firebase.Crashlytics.Internal.Model {
 									return cb_build;
 								}
 
-								static nint n_Build (nint jnienv, nint __this)
+								static nint n_Build (nint jnienv, nint native__this)
 								{
-									global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder __this_fixed = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder> (jnienv, __this, JniHandleOwnership.DoNotTransfer)!;
+									global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder __this = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 									// ToLocalJniHandle makes a new local reference and returns it
 									// as the native result; Java owns it once the callback
 									// returns.
-									return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this_fixed.Build ());
+									return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Build ());
 								}
 
 								[Register ("setAddress", "(J)Lcom/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event$Application$Execution$Signal$Builder;", "GetSetAddress_JHandler")]
@@ -439,12 +439,12 @@ namespace Firebase.Crashlytics.Internal.Model {
 									return cb_setAddress_J;
 								}
 
-								static nint n_SetAddress_J (nint jnienv, nint __this, long p0)
+								static nint n_SetAddress_J (nint jnienv, nint native__this, long p0)
 								{
-									global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder __this_fixed = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder> (jnienv, __this, JniHandleOwnership.DoNotTransfer)!;
+									global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder __this = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 									// Forwards a Java setAddress call to the managed override. The
 									// returned builder goes back as a new local reference.
-									return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this_fixed.SetAddress (p0));
+									return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.SetAddress (p0));
 								}
 
 								[Register ("setCode", "(Ljava/lang/String;)Lcom/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event$Application$Execution$Signal$Builder;", "GetSetCode_Ljava_lang_String_Handler")]
@@ -458,13 +458,13 @@ namespace Firebase.Crashlytics.Internal.Model {
 									return cb_setCode_Ljava_lang_String_;
 								}
 
-								static nint n_SetCode_Ljava_lang_String_ (nint jnienv, nint __this, nint native_p0)
+								static nint n_SetCode_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_p0)
 								{
-									global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder __this_fixed = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder> (jnienv, __this, JniHandleOwnership.DoNotTransfer)!;
+									global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder __this = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 									// The argument reference is owned by the Java caller, so the
 									// string is read without taking ownership.
 									var p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-									return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this_fixed.SetCode (p0));
+									return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.SetCode (p0));
 								}
 
 								[Register ("setName", "(Ljava/lang/String;)Lcom/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event$Application$Execution$Signal$Builder;", "GetSetName_Ljava_lang_String_Handler")]
@@ -478,13 +478,13 @@ namespace Firebase.Crashlytics.Internal.Model {
 									return cb_setName_Ljava_lang_String_;
 								}
 
-								static nint n_SetName_Ljava_lang_String_ (nint jnienv, nint __this, nint native_p0)
+								static nint n_SetName_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_p0)
 								{
-									global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder __this_fixed = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder> (jnienv, __this, JniHandleOwnership.DoNotTransfer)!;
+									global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder __this = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Model.CrashlyticsReport.Session.Event.Application.Execution.Signal.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 									// Reads the name argument without taking ownership; the Java
 									// caller still owns native_p0.
 									var p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-									return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this_fixed.SetName (p0));
+									return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.SetName (p0));
 								}
 
 								/// <summary>
