@@ -89,7 +89,7 @@ namespace Firebase.Crashlytics.Internal.Common {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [7];
 				// A null throwable or thread goes over as a zero handle, which Java receives as
 				// null.
-				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : e.Handle);
 				__args [1] = new JniArgumentValue ((eventThread == null) ? IntPtr.Zero : ((global::Java.Lang.Object) eventThread).Handle);
 				__args [2] = new JniArgumentValue (native_type);
 				__args [3] = new JniArgumentValue (timestamp);

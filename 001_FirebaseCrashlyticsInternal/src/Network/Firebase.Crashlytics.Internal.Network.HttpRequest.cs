@@ -285,8 +285,7 @@ namespace Firebase.Crashlytics.Internal.Network {
 				// A null file is passed to Java as a null reference.
 				__args [3] = new JniArgumentValue (part == null ? IntPtr.Zero : ((global::Java.Lang.Object) part).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("part.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/io/File;)Lcom/google/firebase/crashlytics/internal/network/HttpRequest;", this, __args);
-				var __return = global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Network.HttpRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-				return __return;
+				return global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Network.HttpRequest> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_name);
 				JNIEnv.DeleteLocalRef (native_filename);

@@ -51,7 +51,7 @@ namespace Firebase.Crashlytics.Internal.Report.Model
 			// the value, which is released once the field is set.
 			get { return global::Java.Lang.Object.GetObject<global::Firebase.Crashlytics.Internal.Report.Model.IReport> (_members.InstanceFields.GetObjectValue ("report.Lcom/google/firebase/crashlytics/internal/report/model/Report;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
-				IntPtr native_value = JNIEnv.ToLocalJniHandle ((global::Android.Runtime.IJavaObject) value);
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("report.Lcom/google/firebase/crashlytics/internal/report/model/Report;", this, new JniObjectReference (native_value));
 				} finally {
