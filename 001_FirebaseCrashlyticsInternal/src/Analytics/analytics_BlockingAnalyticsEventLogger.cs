@@ -88,7 +88,7 @@ namespace Firebase.Crashlytics.Internal.Analytics {
 		public unsafe BlockingAnalyticsEventLogger (global::Firebase.Crashlytics.Internal.Analytics.CrashlyticsOriginAnalyticsEventLogger baseAnalyticsEventLogger, int timeout, global::Java.Util.Concurrent.TimeUnit timeUnit)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			// Skip construction when a subclass already created the Java peer.
+			// Skip construction when Java already created the peer (activation of a managed subclass).
 			if (Handle != IntPtr.Zero)
 				return;
 

@@ -86,7 +86,7 @@ namespace Firebase.Crashlytics.Internal.Analytics {
 		public unsafe BreadcrumbAnalyticsEventReceiver ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			// Skip creating a second Java peer when a subclass already made one.
+			// Skip creating a second Java peer when Java already made one (activation of a managed subclass).
 			if (Handle != IntPtr.Zero)
 				return;
 

@@ -61,8 +61,8 @@ namespace Firebase.Crashlytics.Internal.Common {
 		public unsafe SystemCurrentTimeProvider ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			// A subclass may already have created the Java peer. Creating another here would give
-			// one managed object two Java instances.
+			// Java may already have created the peer (activation of a managed subclass). Creating
+			// another here would give one managed object two Java instances.
 			if (Handle != IntPtr.Zero)
 				return;
 

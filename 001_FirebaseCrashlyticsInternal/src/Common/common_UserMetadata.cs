@@ -119,7 +119,7 @@ namespace Firebase.Crashlytics.Internal.Common {
 		public unsafe UserMetadata ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			// Skip creating a Java peer when a subclass constructor already made one.
+			// Skip creating a Java peer when Java already made one (activation of a managed subclass).
 			if (Handle != IntPtr.Zero)
 				return;
 

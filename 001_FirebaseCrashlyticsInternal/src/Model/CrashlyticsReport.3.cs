@@ -12,7 +12,7 @@ namespace Firebase.Crashlytics.Internal.Model
 			internal partial class BuilderInvoker : Session.Builder
 			{
 				/// <summary>
-				/// Members are resolved against the Java interface type, so every call here
+				/// Members are resolved against the abstract Java class, so every call here
 				/// dispatches virtually to whatever Java object this invoker wraps.
 				/// </summary>
 				static readonly JniPeerMembers _members = new XAPeerMembers("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Builder", typeof(BuilderInvoker));

@@ -658,8 +658,8 @@ namespace Firebase.Crashlytics.Internal.Proto {
 		[Register ("spaceLeft", "()I", "")]
 		public unsafe int SpaceLeft ()
 		{
-			// Counts against the array given to NewInstance(byte[]...), not against flatArray's
-			// managed copy.
+			// Counts against the Java copy made by NewInstance(byte[]...), not against the managed
+			// flatArray.
 			const string __id = "spaceLeft.()I";
 			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 			return __rm;
