@@ -18,7 +18,7 @@ namespace Firebase.Crashlytics.Internal.Model
         {
             partial class Builder
             {
-#if REPEAT // these handlers repeat the ones in Xamarin.Firebase.Crashlytics.cs
+#if REPEAT // these handlers repeat the ones in CrashlyticsReport.Builder.cs
 #pragma warning disable 0169
                 /// <summary>
                 /// The build Register attribute below names this method as its third argument, so

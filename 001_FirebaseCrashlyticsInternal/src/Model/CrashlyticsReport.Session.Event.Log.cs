@@ -300,7 +300,7 @@ namespace Firebase.Crashlytics.Internal.Model {
 						/// The abstract Builder keeps its own _members keyed to typeof(Builder).
 						/// BuilderInvoker holds a separate instance for the same Java class.
 						/// </summary>
-#if REPEAT // repeats CrashlyticsReport.6.cs
+#if REPEAT // repeats CrashlyticsReport.Session.Event.cs
 						static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/firebase/crashlytics/internal/model/CrashlyticsReport$Session$Event$Device$Builder", typeof (Builder));
 #endif
 
