@@ -98,17 +98,17 @@ namespace Java.Interop
         }
 
         JniObjectReference Object (string m, IJavaPeerable self, JniArgumentValue* p) { JavaHost.Record (members.JniPeerTypeName, m, self, p); return JavaHost.Result (m); }
-        void Void (string m, IJavaPeerable self, JniArgumentValue* p) => JavaHost.Record (members.JniPeerTypeName, m, self, p);
+        void Record (string m, IJavaPeerable self, JniArgumentValue* p) => JavaHost.Record (members.JniPeerTypeName, m, self, p);
 
-        public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Void (encodedMember, self, parameters);
-        public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Void (encodedMember, self, parameters);
-        public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Void (encodedMember, self, parameters);
-        public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Void (encodedMember, self, parameters); return false; }
-        public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Void (encodedMember, self, parameters); return false; }
-        public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Void (encodedMember, self, parameters); return 0; }
-        public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Void (encodedMember, self, parameters); return 0; }
-        public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Void (encodedMember, self, parameters); return 0; }
-        public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Void (encodedMember, self, parameters); return 0; }
+        public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Record (encodedMember, self, parameters);
+        public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Record (encodedMember, self, parameters);
+        public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Record (encodedMember, self, parameters);
+        public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Record (encodedMember, self, parameters); return false; }
+        public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Record (encodedMember, self, parameters); return false; }
+        public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Record (encodedMember, self, parameters); return 0; }
+        public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Record (encodedMember, self, parameters); return 0; }
+        public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Record (encodedMember, self, parameters); return 0; }
+        public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Record (encodedMember, self, parameters); return 0; }
         public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember, self, parameters);
         public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Object (encodedMember, self, parameters);
     }
