@@ -21,7 +21,7 @@ using Xunit;
 
 namespace Tests.Binding
 {
-    /// <summary>One test per binding job area: the Java calls (class, member with signature, arguments) the binding makes.</summary>
+    /// <summary>One test per area of the binding: the Java calls (class, member with signature, arguments) the binding makes.</summary>
     [Collection("JavaHost")]
     public class BindingAreaTests
     {
@@ -89,8 +89,7 @@ namespace Tests.Binding
             var frames = new[] { new StackTraceElement("A", "a", "A.java", 1) };
             var strategy = new RemoveRepeatsStrategy(2);
             var calls = Bridge.Record(() => strategy.GetTrimmedStackTrace(frames));
-            var member = "getTrimmedStackTrace.([Ljava/lang/StackTraceElement;)[Ljava/lang/StackTraceElement;";
-            Is(Assert.Single(calls), "stacktrace/RemoveRepeatsStrategy", member, new object[] { frames });
+            Is(Assert.Single(calls), "stacktrace/RemoveRepeatsStrategy", "getTrimmedStackTrace.([Ljava/lang/StackTraceElement;)[Ljava/lang/StackTraceElement;", new object[] { frames });
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace Tests.Droid
             var app = DroidHost.App;
             Assert.Same(app, AbtoNotificationApplicationNic.GetApp());
             Assert.Same(app.AbtoPhone, MainActivity.Phone);
-            Assert.Contains(DeviceRecord.Receivers, r => r.Receiver is AbtoCallEventsReceiver && r.Filter.HasAction("abtollc.intent.VOIP.call"));
+            Assert.Contains(DeviceRecord.Receivers, r => r.Receiver is AbtoCallEventsReceiver && r.Filter.HasAction(Org.Abtollc.Sdk.AbtoPhone.CallAction));
             Assert.Contains(DeviceRecord.Log, l => l.StartsWith("MainActivity loads xamarinJKH.App"));
             Assert.IsType<AbtoPhoneInterface_Android>(DependencyService.Get<IAbtoPhoneInterface>());
             Assert.False(app.IsAppInBackground());

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Tests.Droid
 {
-    /// <summary>The intercom-call jobs of the Android head: the call notification, declining, ringing, the status bar.</summary>
+    /// <summary>The intercom-call handling of the Android head: the call notification, declining, ringing, the status bar.</summary>
     public class CallTests : IDisposable
     {
         readonly AbtoNotificationApplicationNic app = DroidHost.App;
@@ -62,7 +62,7 @@ namespace Tests.Droid
 
             alarm.Operation.Send();
             var notification = DeviceRecord.Notifications[1000];
-            Assert.Equal(("abto_phone_call", "Incoming call", "Подъезд 1"), (notification.ChannelId, notification.Title, notification.Text));
+            Assert.Equal((AlarmReceiver.CHANEL_CALL_ID, "Incoming call", "Подъезд 1"), (notification.ChannelId, notification.Title, notification.Text));
             Assert.Contains(AlarmReceiver.CHANEL_CALL_ID, DeviceRecord.Channels.Keys);
             Assert.Equal(new[] { "Hang Up", "Audio" }, notification.Actions.Select(a => a.Title));
             Assert.True(notification.Ongoing);
@@ -96,7 +96,7 @@ namespace Tests.Droid
             DroidHost.WaitFor(() => !navigation.ModalStack.Contains(page));
             Assert.DoesNotContain(app.AbtoPhone.GetActiveCalls(), c => c.CallId == callId);
 
-            // Without a call page only the ringing stops.
+            // Without a call page, declining still cancels the notifications and stops the ringing, but there is no call to hang up.
             CallState(AbtoPhone.StateIncoming);
             Assert.Equal(new[] { "cancel all notifications", "player stops" }, Broadcast(Action("ACTION_DECLINE_CALL")));
         }
